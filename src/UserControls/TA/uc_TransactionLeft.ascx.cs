@@ -5,7 +5,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using SMS.Business.TA_SSSS;
 
 public partial class UserControls_TA_uc_TransactionLeft : System.Web.UI.UserControl
 {
